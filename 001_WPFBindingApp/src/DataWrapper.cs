@@ -93,6 +93,29 @@ namespace WPFBindingApp
             }
         }
 
+        /// <summary>
+        /// Writes one &lt;user&gt; per MappedData in obCl to DataPath, in the shape ExtractData reads.
+        /// A null Nip, Pesel or StreetFlatNumber is written as an empty element.
+        /// </summary>
+        public void SaveData(ObservableCollection<MappedData> obCl)
+        {
+            XElement dataToFile = new XElement("users",
+                from data in obCl
+                select new XElement("user",
+                    new XElement("name", data.Name),
+                    new XElement("surname", data.Surname),
+                    new XElement("nip", data.Nip),
+                    new XElement("pesel", data.Pesel),
+                    new XElement("street", data.Street),
+                    new XElement("streetNumber", data.StreetNumber),
+                    new XElement("streetFlatNumber", data.StreetFlatNumber),
+                    new XElement("postalCode", data.PostalCode),
+                    new XElement("city", data.City),
+                    new XElement("country", data.Country),
+                    new XElement("avatar", data.Avatar)));
+            dataToFile.Save(dataPath);
+        }
+
         #endregion
     }
 }

@@ -19,22 +19,26 @@ namespace WPFBindingApp
         // Dane z pliku xml
         ObservableCollection<MappedData> bussinesObject = new ObservableCollection<MappedData>();
 
+        DataWrapper dt;
+
         public MainWindow()
         {
            
             InitializeComponent();
             // The path is relative, so DB.xml is resolved against the process's current working
             // directory. Load errors propagate out of the constructor.
-            DataWrapper dt = new DataWrapper("DB.xml");
+            dt = new DataWrapper("DB.xml");
             dt.ExtractData(BussinesObject);
 
         }
 
         /// <summary>
-        /// Saving only clears the flag, which disables Save again until more keys are typed.
+        /// Saving writes the records back to the file they were read from and clears the flag,
+        /// which disables Save again until more keys are typed.
         /// </summary>
         private void CommandBinding_Executed(object sender, ExecutedRoutedEventArgs e)
         {
+            dt.SaveData(BussinesObject);
             isDirty = false;
         }
 
@@ -58,10 +62,9 @@ namespace WPFBindingApp
 
         private void name_input_KeyDown(object sender, KeyEventArgs e)
         {
-            // The comparisons are strict, so each range's end keys do not set the flag.
-            if ((e.Key > Key.A && e.Key < Key.Z) ||
-                (e.Key > Key.D0 && e.Key < Key.D9) ||
-                (e.Key > Key.NumPad0 && e.Key < Key.NumPad9))
+            if ((e.Key >= Key.A && e.Key <= Key.Z) ||
+                (e.Key >= Key.D0 && e.Key <= Key.D9) ||
+                (e.Key >= Key.NumPad0 && e.Key <= Key.NumPad9))
             {
                 isDirty = true;
             }
